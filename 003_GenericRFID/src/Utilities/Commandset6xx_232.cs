@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Generic_RFID.Interfaces;
 using Generic_RFID.Models;
 
@@ -19,9 +20,15 @@ namespace Generic_RFID.Utilities
             throw new NotImplementedException();
         }
 
+        /// <summary>
+        /// Characters 2–3 are one hex byte, and the checksum is on when bit value 64 is set. This
+        /// reader sends no tag type.
+        /// </summary>
         public override void GetConfig(char[] data, out bool hasChecksum, out bool hasTagType)
         {
-            throw new NotImplementedException();
+            byte b1 = byte.Parse(data[2].ToString() + data[3], NumberStyles.HexNumber);
+            hasChecksum = ((b1 | 64) == b1);
+            hasTagType = false;
         }
 
         public override string GetFirmware()
