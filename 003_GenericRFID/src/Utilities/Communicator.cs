@@ -98,7 +98,17 @@ namespace Generic_RFID.Utilities
                 port.NewLine = "\r";
                 port.DataReceived += DataReceived;
 
-                port.Open();
+                try
+                {
+                    port.Open();
+                }
+                catch
+                {
+                    // A port that failed to open is dropped, so Connect can be tried again.
+                    port = null;
+                    IsConnecting = false;
+                    throw;
+                }
                 Write("V");
                 WaitForReplyOrTimeout("V");
                 
