@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using ApplicationShared.Models;
 using ApplicationShared.Settings;
 using Generic_RFID.Interfaces;
 using Generic_RFID.Models;
@@ -48,7 +49,7 @@ namespace Tests
         /// </summary>
         private void ReadTag(string id, ETransponderType type = ETransponderType.TrovanUnique)
         {
-            var communicator = typeof(MainFormViewModel).GetField("communicator", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewmodel);
+            var communicator = typeof(ReaderConnectionModel).GetField("communicator", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewmodel);
             var tagRead = (Delegate)typeof(Communicator).GetField("TagRead", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(communicator);
             tagRead.DynamicInvoke(communicator, new TagReadEventArgs(new Communicator().CharArrayToByteArray(id.ToList()).ToArray(), (byte)type));
         }

@@ -1,5 +1,3 @@
-using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using ApplicationShared.Models;
 using ApplicationShared.Settings;
@@ -9,8 +7,6 @@ using Reader_CN_Processor.Models;
 
 namespace Reader_CN_Generator.ViewModels
 {
-    public delegate void NotificationEventHandler(string message);
-
     /// <summary>
     /// A running batch: the next tag read gets the pattern filled with StartValue +
     /// CurrentIndex * StepSize.
@@ -28,22 +24,13 @@ namespace Reader_CN_Generator.ViewModels
     /// The generator window's model: the open custom name file, the reader connection and the
     /// batch that names new tags as the reader reads them.
     /// </summary>
-    public class MainFormViewModel : IConnectionModel, INotifyPropertyChanged, IDisposable
+    public class MainFormViewModel : ReaderConnectionModel
     {
         private readonly Form form;
-        private readonly Communicator communicator = new Communicator();
-        private Commandset commandset;
-
-        public event ConnectionChangedEventHandler ConnectionChanged;
-        public event PropertyChangedEventHandler PropertyChanged;
-        public event NotificationEventHandler NotificationSent;
 
         public CustomNameFileDTO CustomNameFile { get; private set; }
         public Batch CurrentBatch { get; private set; }
         public bool BatchInProgress => CurrentBatch != null;
-        public string RfidFirmware => commandset?.Firmware;
-        public bool HasChecksum => communicator.HasChecksum;
-        public bool HasTagType => communicator.HasTagType;
 
         /// <summary>
         /// Tag reads arrive on the serial port's thread and are handed to this form's thread,
@@ -55,41 +42,6 @@ namespace Reader_CN_Generator.ViewModels
             CustomNameFile = CustomNameFileDTO.CreateNew(ProgramSettings.DefaultSeparator[0]);
             communicator.TagRead += Communicator_TagRead;
         }
-
-        private void OnPropertyChanged(string property)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(property));
-        }
-
-        #region Connection
-        public void Connect(string portname)
-        {
-            commandset = communicator.Connect(portname);
-            ConnectionChanged?.Invoke(this, EventArgs.Empty);
-        }
-
-        public void Disconnect()
-        {
-            communicator.Disconnect();
-            commandset = null;
-            ConnectionChanged?.Invoke(this, EventArgs.Empty);
-        }
-
-        public bool IsConnected()
-        {
-            return communicator.IsConnected;
-        }
-
-        public string GetPortName()
-        {
-            return communicator.Portname;
-        }
-
-        public void Dispose()
-        {
-            Disconnect();
-        }
-        #endregion
 
         #region File
         public void LoadFile(string path)
@@ -161,7 +113,7 @@ namespace Reader_CN_Generator.ViewModels
 
             OnPropertyChanged(nameof(CustomNameFile));
             if (!BatchInProgress)
-                NotificationSent?.Invoke(string.Format("Batch complete: {0} tags named.", batch.Size));
+                Notify(string.Format("Batch complete: {0} tags named.", batch.Size));
         }
         #endregion
     }
