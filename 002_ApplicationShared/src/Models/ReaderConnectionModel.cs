@@ -37,6 +37,8 @@ namespace ApplicationShared.Models
         {
             commandset = communicator.Connect(portname);
             ConnectionChanged?.Invoke(this, EventArgs.Empty);
+            if (commandset == null)
+                Notify("No reader answered on " + portname + ".");
         }
 
         public void Disconnect()

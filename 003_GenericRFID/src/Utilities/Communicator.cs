@@ -112,8 +112,13 @@ namespace Generic_RFID.Utilities
                 Write("V");
                 WaitForReplyOrTimeout("V");
                 
-                string firmware = new string(pendingRequests["V"]);
-                firmware = firmware.Substring(0, firmware.Length - 2);
+                // With no reply before the timeout there is no firmware.
+                string firmware = null;
+                if (pendingRequests["V"] != null)
+                {
+                    firmware = new string(pendingRequests["V"]);
+                    firmware = firmware.Substring(0, firmware.Length - 2);
+                }
                 pendingRequests.Remove("V");
 
                 if (firmware != null)
@@ -147,6 +152,8 @@ namespace Generic_RFID.Utilities
                 else
                 {
                     IsConnecting = false;
+                    // The port is released, so Connect can be tried again.
+                    Disconnect();
                 }
             }
             return commandSet;
