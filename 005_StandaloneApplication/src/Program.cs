@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using StandaloneApplication.Views;
+using MainMenu = StandaloneApplication.Views.MainMenu;
 
 namespace StandaloneApplication
 {
