@@ -76,6 +76,16 @@ namespace Tests
         }
 
         [Fact]
+        public void SavefileReportsAPathWithoutBackslashAndASaveBeforeAnyOpen()
+        {
+            var output = RunConsole("savefile", "saved.csv", "savefile", dir + "\\saved.csv", "exit");
+
+            Assert.Contains("ArgumentOutOfRangeException", output);
+            Assert.Contains("NullReferenceException", output);
+            Assert.False(File.Exists(Path.Combine(dir, "saved.csv")));
+        }
+
+        [Fact]
         public void UnknownCommandIsReportedAndExitEndsTheLoop()
         {
             var output = RunConsole("Print", "exit", "print");
@@ -86,7 +96,7 @@ namespace Tests
         [Fact]
         public void FileWithoutHeaderRowUsesTypeCodeNameOrderAndCommaSeparator()
         {
-            var file = CustomNameFileDTO.FromFile(WriteFile("Trovan Unique,0006A1B2C3,Bella\nPSK1,0011223344,Max\n"));
+            var file = CustomNameFileDTO.FromFile(WriteFile("Trovan Unique,0006A1B2C3,Bella\nTrovan Unique,XYZ1,Bad\nPSK1,0011223344,Max\n"));
 
             Assert.Equal(',', file.Separator);
             Assert.Equal(2, file.CustomNameRecords.Count);
@@ -121,7 +131,7 @@ namespace Tests
         {
             var file = CustomNameFileDTO.CreateNew(';');
             file.AddRecord("Bella", "0006A1B2C3", new TransponderType("ISO FDX-B Animal Decimal"));
-            file.AddRecord("Max", "0011223344", new TransponderType((byte)0x80));
+            file.AddRecord("Max, \"Junior\"", "0011223344", new TransponderType((byte)0x80));
 
             file.SaveToFile(dir, "roundtrip.csv", ',');
             var read = CustomNameFileDTO.FromFile(Path.Combine(dir, "roundtrip.csv"));

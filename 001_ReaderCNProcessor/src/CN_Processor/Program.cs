@@ -33,6 +33,7 @@ namespace CN_Processor
                 switch (cmd)
                 {
                     case "exit":
+                    case null:
                         run = false;
                         break;
 
@@ -53,20 +54,18 @@ namespace CN_Processor
                     case "savefile":
                         Console.WriteLine("File path:");
                         string fullPath = Console.ReadLine();
-                        // Splits on the last backslash only; a path without one makes LastIndexOf
-                        // return -1 and Substring throw, outside the try below.
-                        string directory = fullPath.Substring(0, fullPath.LastIndexOf("\\"));
-                        string fileName = fullPath.Substring(fullPath.LastIndexOf("\\") + 1);
 
                         try
                         {
-                            // Any failure here, including a null cnFile before a file was opened,
-                            // is swallowed and nothing is printed.
+                            // Splits on the last backslash only; a path without one fails here
+                            // and is reported like any other failure.
+                            string directory = fullPath.Substring(0, fullPath.LastIndexOf("\\"));
+                            string fileName = fullPath.Substring(fullPath.LastIndexOf("\\") + 1);
                             CustomNameFileRepo.SaveToCSV(cnFile, directory, fileName);
                         }
-                        catch
+                        catch(Exception e)
                         {
-
+                            Console.WriteLine(e);
                         }
 
                         break;

@@ -3,7 +3,8 @@ using System;
 namespace Reader_CN_Processor.Exceptions
 {
     /// <summary>
-    /// Thrown by the TransponderID setter for values without any hex digit.
+    /// Thrown by the TransponderID setter for values with characters other than hex digits and
+    /// spaces.
     /// </summary>
     class TagIDFormatException : FormatException
     {

@@ -96,9 +96,8 @@ namespace Reader_CN_Processor.Models
         /// <exception cref="DuplicateTagException">Thrown when a tag ID already exists.</exception>
         public void AddRecord(string customName, string tagID, TransponderType tagType, Dictionary<string, string> otherFields)
         {
-            // Unlike the other overload, an empty ID is checked for duplicates, so a second empty
-            // ID throws.
-            if (!Contains(tagID))
+            // Empty IDs bypass the duplicate check, as in the other overload.
+            if (tagID.Length == 0 || !Contains(tagID))
             {
                 // Create CustomNameRecordDTO object and add it to the list of records.
                 CustomNameRecords.Add(new CustomNameRecordDTO(customName, tagID, tagType, otherFields));
@@ -113,9 +112,8 @@ namespace Reader_CN_Processor.Models
 
         public void SetCustomName(string tagId, string customname)
         {
-            // Exact, case-sensitive match; stored IDs are upper case, so a lower-case tagId finds
-            // nothing and nothing changes.
-            CustomNameRecordDTO tag = CustomNameRecords.FirstOrDefault(t => t.TransponderID == tagId);
+            // Stored IDs are upper case, so tagId is compared upper-cased.
+            CustomNameRecordDTO tag = CustomNameRecords.FirstOrDefault(t => t.TransponderID == tagId.ToUpper());
 
             if(tag != null)
                 tag.CustomName = customname;

@@ -30,9 +30,8 @@ namespace Reader_CN_Processor.Models
             get { return m_transponderID; }
             set
             {
-                // Same any-character test as the repository: a value with one hex digit anywhere
-                // is accepted; only non-empty values with none are rejected.
-                Regex regex = new Regex("[0-9A-F]");
+                // Same test as the repository: hex digits of either case and spaces, nothing else.
+                Regex regex = new Regex("^[0-9A-Fa-f ]+$");
                 if (value.Length == 0 || regex.IsMatch(value))
                 {
                     // Stored upper case, e.g. "0a1f" becomes "0A1F".

@@ -50,7 +50,7 @@ namespace Reader_CN_Processor.Repositories
                 foreach (KeyValuePair<string, string> kvp in data.CustomNameRecords[0].OtherFields.Fields)
                 {
                     sb.Append(data.Separator);
-                    sb.Append(kvp.Key);
+                    sb.Append(Quote(kvp.Key, data.Separator));
                 }
             }
             sb.Append(Environment.NewLine);
@@ -62,14 +62,14 @@ namespace Reader_CN_Processor.Repositories
                 sb.Append(data.Separator);
                 sb.Append(record.TransponderID);
                 sb.Append(data.Separator);
-                sb.Append(record.CustomName);
+                sb.Append(Quote(record.CustomName, data.Separator));
 
                 if(record.OtherFields.HasAny)
                 {
                     foreach (KeyValuePair<string, string> kvp in record.OtherFields.Fields)
                     {
                         sb.Append(data.Separator);
-                        sb.Append(kvp.Value);
+                        sb.Append(Quote(kvp.Value, data.Separator));
                     }
                 }
 
@@ -127,14 +127,14 @@ namespace Reader_CN_Processor.Repositories
                     continue;
 
                 // Split the line by semicolon.
-                string[] fields = line.Split(';');
+                string[] fields = SplitLine(line, ';');
                 result.Separator = ';';
                 // If it wasn't split, try with comma.
                 if (fields.Length == 1)
                 {
                     // A line with no ';' is retried with ','; a line containing neither, even one
                     // lone value, fails the whole file.
-                    fields = line.Split(',');
+                    fields = SplitLine(line, ',');
                     result.Separator = ',';
                     if (fields.Length == 1)
                         throw new FormatException("The file '" + path + "' does not match the expected file format.");
@@ -236,11 +236,60 @@ namespace Reader_CN_Processor.Repositories
 
 
 
+        /// <summary>
+        /// A value holding the separator or a double quote is written in double quotes, with its
+        /// quotes doubled, so that SplitLine reads it back whole.
+        /// </summary>
+        private static string Quote(string value, char separator)
+        {
+            if (value == null || (value.IndexOf(separator) < 0 && value.IndexOf('"') < 0))
+                return value;
+
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
+        }
+
+
+
+        /// <summary>
+        /// Splits a line on the separator, except inside a field that starts with a double quote;
+        /// such a field ends at its closing quote, and a doubled quote in it stands for one.
+        /// </summary>
+        private static string[] SplitLine(string line, char separator)
+        {
+            List<string> fields = new List<string>();
+            StringBuilder field = new StringBuilder();
+            bool quoted = false;
+
+            for (int i = 0; i < line.Length; i++)
+            {
+                char c = line[i];
+                if (quoted && c == '"' && i + 1 < line.Length && line[i + 1] == '"')
+                {
+                    field.Append(c);
+                    i++;
+                }
+                else if (c == '"' && (quoted || field.ToString().Trim().Length == 0))
+                    quoted = !quoted;
+                else if (c == separator && !quoted)
+                {
+                    fields.Add(field.ToString());
+                    field.Clear();
+                }
+                else
+                    field.Append(c);
+            }
+            fields.Add(field.ToString());
+
+            return fields.ToArray();
+        }
+
+
+
         private static string GetTransponderIDFromString(string id)
         {
-            // IsMatch succeeds if any single character is 0-9, A-F or a space, so "XYZ1" passes
-            // and only IDs with none of them become empty.
-            Regex regex = new Regex("[0-9A-F ]");
+            // Only IDs made wholly of hex digits (either case) and spaces are kept; any other ID
+            // becomes empty.
+            Regex regex = new Regex("^[0-9A-Fa-f ]+$");
 
             if (id.Length == 0 || regex.IsMatch(id))
                 return id;
