@@ -76,7 +76,7 @@ namespace Generic_RFID.Utilities
             set
             {
                 this.isConnecting = value;
-                OnPropertyChanged("IsConnected");
+                OnPropertyChanged(nameof(IsConnecting));
             }
         }
 
@@ -133,15 +133,24 @@ namespace Generic_RFID.Utilities
                     {
                         commandSet = new Commandset6xx_232(firmware);
                     }
-                    
+                }
 
+                // A firmware that neither set knows, or no reply to "C", leaves no configuration.
+                char[] configReply = null;
+                if (commandSet != null)
+                {
                     Write("C");
                     WaitForReplyOrTimeout("C");
-                    List<char> config = pendingRequests["C"].ToList();
+                    configReply = pendingRequests["C"];
+                    pendingRequests.Remove("C");
+                }
+
+                if (configReply != null)
+                {
+                    List<char> config = configReply.ToList();
                     // The last two characters are dropped, as with the firmware reply, so the
                     // fixed indexes in GetConfig line up.
                     config = config.GetRange(0, config.Count - 2);
-                    pendingRequests.Remove("C");
 
                     // Out arguments write the fields directly, so no PropertyChanged fires for
                     // HasChecksum or HasTagType.
@@ -151,6 +160,7 @@ namespace Generic_RFID.Utilities
                 }
                 else
                 {
+                    commandSet = null;
                     IsConnecting = false;
                     // The port is released, so Connect can be tried again.
                     Disconnect();
@@ -177,10 +187,15 @@ namespace Generic_RFID.Utilities
 
                     switch (c)
                     {
-                        // Replies to C, E, V and s are stored under that letter. The key is added
-                        // if no request is pending.
+                        // Replies to C, E, V and s are stored under that letter. C and E are hex
+                        // digits too, so a line starting with either is a tag frame unless such a
+                        // request is pending.
                         case 'C':
                         case 'E':
+                            if (!pendingRequests.ContainsKey(c + ""))
+                                goto default;
+                            pendingRequests[c + ""] = charList.ToArray();
+                            break;
                         case 'V':
                         case 's':
                             pendingRequests[c + ""] = charList.ToArray();
@@ -245,10 +260,10 @@ namespace Generic_RFID.Utilities
                 if (port.IsOpen)
                 {
                     port.Close();
-                    port.DataReceived -= DataReceived;
-                    port = null;
-                    IsConnected = false;
                 }
+                port.DataReceived -= DataReceived;
+                port = null;
+                IsConnected = false;
             }
         }
 

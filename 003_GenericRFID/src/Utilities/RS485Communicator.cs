@@ -63,6 +63,7 @@ namespace Generic_RFID.Utilities
 
 					Working = true;
 					IsInitializing = false;
+					connectTimeout.Stop ();
 					m_checkConnectionTimer.Start ();
 				}
 			});
@@ -74,7 +75,7 @@ namespace Generic_RFID.Utilities
 				if (!totalDisconnect) {
 					m_checkConnectionTimer.Stop ();
 
-					if (m_port != null && m_port.IsOpen && m_isInitializing)
+					if (m_port != null && m_port.IsOpen && !m_isInitializing)
 					{
 						CheckIfUnitsHaveChanged ();
 						RequestFirmwareVersionFromReaders ();
@@ -190,6 +191,11 @@ namespace Generic_RFID.Utilities
 				try
 				{
 					m_port.Open ();
+					// Units, disconnect rounds and the total-disconnect flag of an earlier session
+					// are forgotten, so the readers are looked for afresh.
+					m_connectedUnits.Clear ();
+					numConsecutiveTotalDisconnects = 0;
+					totalDisconnect = false;
 					NumReadersFound = 0;
 					IsInitializing = true;
 					connectTimeout.Start ();
@@ -329,7 +335,7 @@ namespace Generic_RFID.Utilities
 					numConsecutiveTotalDisconnects++;
 
 					// The check runs every 5 s, so five empty rounds in a row take about 25 s.
-					// Nothing in this class clears totalDisconnect once it is set.
+					// Connect clears totalDisconnect again.
 					if (numConsecutiveTotalDisconnects >= 5) {
 						totalDisconnect = true;
 						m_checkConnectionTimer.Stop ();
@@ -356,7 +362,7 @@ namespace Generic_RFID.Utilities
 
 					NumReadersFound = m_connectedUnits.Count;
 					OnPropertyChanged ("FirstFirmwareVersion");
-					OnPropertyChanged ("Connected");
+					OnPropertyChanged ("IsConnected");
 				}
 			}
 			else
