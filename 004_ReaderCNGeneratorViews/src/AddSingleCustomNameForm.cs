@@ -42,7 +42,7 @@ namespace Reader_CN_Generator.Views
 
         private void pnlHeader_Paint(object sender, PaintEventArgs e)
         {
-            e.Graphics.DrawLine(Pens.Gray, 0, e.ClipRectangle.Height, e.ClipRectangle.Width, e.ClipRectangle.Height);
+            e.Graphics.DrawLine(Pens.Gray, 0, pnlHeader.Height - 1, pnlHeader.Width, pnlHeader.Height - 1);
         }
 
         #region Windows Form Designer generated code
