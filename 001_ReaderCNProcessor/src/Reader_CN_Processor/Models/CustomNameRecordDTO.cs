@@ -19,6 +19,10 @@ namespace Reader_CN_Processor.Models
         private TransponderType m_transponderType = new TransponderType();
         private string m_customName = "";
         private CustomNameRecordOtherFieldsDTO m_otherFields = new CustomNameRecordOtherFieldsDTO();
+        /// <summary>
+        /// A transponder ID: hex digits of either case and spaces, nothing else.
+        /// </summary>
+        internal static readonly Regex TransponderIDPattern = new Regex("^[0-9A-Fa-f ]+$");
 
 
 
@@ -30,9 +34,7 @@ namespace Reader_CN_Processor.Models
             get { return m_transponderID; }
             set
             {
-                // Same test as the repository: hex digits of either case and spaces, nothing else.
-                Regex regex = new Regex("^[0-9A-Fa-f ]+$");
-                if (value.Length == 0 || regex.IsMatch(value))
+                if (value.Length == 0 || TransponderIDPattern.IsMatch(value))
                 {
                     // Stored upper case, e.g. "0a1f" becomes "0A1F".
                     m_transponderID = value.ToUpper();

@@ -287,11 +287,8 @@ namespace Reader_CN_Processor.Repositories
 
         private static string GetTransponderIDFromString(string id)
         {
-            // Only IDs made wholly of hex digits (either case) and spaces are kept; any other ID
-            // becomes empty.
-            Regex regex = new Regex("^[0-9A-Fa-f ]+$");
-
-            if (id.Length == 0 || regex.IsMatch(id))
+            // Only IDs that the record takes are kept; any other ID becomes empty.
+            if (id.Length == 0 || CustomNameRecordDTO.TransponderIDPattern.IsMatch(id))
                 return id;
 
             return String.Empty;
