@@ -11,7 +11,7 @@ namespace Reader_CN_Generator.Views
         private System.ComponentModel.IContainer components = null;
         private Panel pnlHeader;
         private PictureBox pbxIcon;
-        private Label label1;
+        private Label lblSubHeader;
         private Label lblHeader;
         private Label lblTagID;
         private GroupBox groupTagInfo;
@@ -67,7 +67,7 @@ namespace Reader_CN_Generator.Views
         private void InitializeComponent()
         {
             pnlHeader = new Panel();
-            label1 = new Label();
+            lblSubHeader = new Label();
             lblHeader = new Label();
             pbxIcon = new PictureBox();
             lblTagID = new Label();
@@ -89,7 +89,7 @@ namespace Reader_CN_Generator.Views
             // pnlHeader
             // 
             pnlHeader.BackColor = Color.Silver;
-            pnlHeader.Controls.Add(label1);
+            pnlHeader.Controls.Add(lblSubHeader);
             pnlHeader.Controls.Add(lblHeader);
             pnlHeader.Controls.Add(pbxIcon);
             pnlHeader.Dock = DockStyle.Top;
@@ -99,16 +99,16 @@ namespace Reader_CN_Generator.Views
             pnlHeader.TabIndex = 0;
             pnlHeader.Paint += pnlHeader_Paint;
             // 
-            // label1
+            // lblSubHeader
             // 
-            label1.Dock = DockStyle.Top;
-            label1.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            label1.Location = new Point(50, 27);
-            label1.Name = "label1";
-            label1.Padding = new Padding(10, 2, 0, 0);
-            label1.Size = new Size(336, 23);
-            label1.TabIndex = 2;
-            label1.Text = "Change tag custom name";
+            lblSubHeader.Dock = DockStyle.Top;
+            lblSubHeader.Font = new Font("Microsoft Sans Serif", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            lblSubHeader.Location = new Point(50, 27);
+            lblSubHeader.Name = "lblSubHeader";
+            lblSubHeader.Padding = new Padding(10, 2, 0, 0);
+            lblSubHeader.Size = new Size(336, 23);
+            lblSubHeader.TabIndex = 2;
+            lblSubHeader.Text = "Change tag custom name";
             // 
             // lblHeader
             // 

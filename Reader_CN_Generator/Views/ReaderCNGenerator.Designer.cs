@@ -42,7 +42,7 @@ namespace Reader_CN_Generator.Views
 			this.btnAppendFromFile = new System.Windows.Forms.Button();
 			this.pnlBody = new System.Windows.Forms.Panel();
 			this.saveContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.quickSaveContextMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.customSaveContextMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			((System.ComponentModel.ISupportInitialize)(this.dataGridView)).BeginInit();
 			this.pnlFooter.SuspendLayout();
 			this.pnlStatusBar.SuspendLayout();
@@ -207,7 +207,7 @@ namespace Reader_CN_Generator.Views
 			this.dataGridView.Name = "dataGridView";
 			this.dataGridView.Size = new System.Drawing.Size(1110, 436);
 			this.dataGridView.TabIndex = 1;
-			this.dataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_CellContentDoubleClick);
+			this.dataGridView.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView_CellDoubleClick);
 			// 
 			// pnlFooter
 			// 
@@ -376,16 +376,16 @@ namespace Reader_CN_Generator.Views
 			// saveContextMenu
 			// 
 			this.saveContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-			this.quickSaveContextMenuItem});
+			this.customSaveContextMenuItem});
 			this.saveContextMenu.Name = "saveContextMenu";
 			this.saveContextMenu.Size = new System.Drawing.Size(253, 26);
 			// 
-			// quickSaveContextMenuItem
+			// customSaveContextMenuItem
 			// 
-			this.quickSaveContextMenuItem.Name = "quickSaveContextMenuItem";
-			this.quickSaveContextMenuItem.Size = new System.Drawing.Size(252, 22);
-			this.quickSaveContextMenuItem.Text = "Custom save (show extra options)";
-			this.quickSaveContextMenuItem.Click += new System.EventHandler(this.quickSaveContextMenuItem_Click);
+			this.customSaveContextMenuItem.Name = "customSaveContextMenuItem";
+			this.customSaveContextMenuItem.Size = new System.Drawing.Size(252, 22);
+			this.customSaveContextMenuItem.Text = "Custom save (show extra options)";
+			this.customSaveContextMenuItem.Click += new System.EventHandler(this.customSaveContextMenuItem_Click);
 			// 
 			// ReaderCNGenerator
 			// 
@@ -440,7 +440,7 @@ namespace Reader_CN_Generator.Views
 		private System.Windows.Forms.Label lblIncompleteCount;
 		private System.Windows.Forms.Button btnNew;
 		private System.Windows.Forms.ContextMenuStrip saveContextMenu;
-		private System.Windows.Forms.ToolStripMenuItem quickSaveContextMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem customSaveContextMenuItem;
 		private System.Windows.Forms.Button btnAppendFromFile;
 	}
 }

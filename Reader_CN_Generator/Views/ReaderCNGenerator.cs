@@ -210,7 +210,7 @@ namespace Reader_CN_Generator.Views
 			statusBarStyle?.Update(styleName);
 		}
 
-		private void dataGridView_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+		private void dataGridView_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
 		{
 			// RowIndex is -1 for the column header row, which has no bound record.
 			if (e.RowIndex < 0)
@@ -270,7 +270,7 @@ namespace Reader_CN_Generator.Views
 			}
 		}
 
-		private void quickSaveContextMenuItem_Click(object sender, EventArgs e)
+		private void customSaveContextMenuItem_Click(object sender, EventArgs e)
 		{
 			SaveCNFileDialog.CustomSave(viewmodel.CustomNameFile, null);
 		}

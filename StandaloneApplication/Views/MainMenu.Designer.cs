@@ -45,7 +45,7 @@ namespace StandaloneApplication.Views
             this.pbxCysavexLogo = new System.Windows.Forms.PictureBox();
             this.btnGenerator = new System.Windows.Forms.Button();
             this.btnCNUploader = new System.Windows.Forms.Button();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pbxSoftwareLogo = new System.Windows.Forms.PictureBox();
             this.pbxCustomerLogo = new System.Windows.Forms.PictureBox();
             this.btnChangelog = new System.Windows.Forms.ToolStripMenuItem();
             this.tableHomeLayout.SuspendLayout();
@@ -58,7 +58,7 @@ namespace StandaloneApplication.Views
             this.pnlBackground.SuspendLayout();
             this.mainMenuStrip.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbxCysavexLogo)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbxSoftwareLogo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbxCustomerLogo)).BeginInit();
             this.SuspendLayout();
             // 
@@ -122,7 +122,7 @@ namespace StandaloneApplication.Views
             // 
             this.pnlCenterBarBody.BackColor = System.Drawing.SystemColors.Control;
             this.pnlCenterBarBody.Controls.Add(this.pnlCenterBarButtons);
-            this.pnlCenterBarBody.Controls.Add(this.pictureBox1);
+            this.pnlCenterBarBody.Controls.Add(this.pbxSoftwareLogo);
             this.pnlCenterBarBody.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlCenterBarBody.Location = new System.Drawing.Point(2, 3);
             this.pnlCenterBarBody.MinimumSize = new System.Drawing.Size(500, 0);
@@ -250,16 +250,16 @@ namespace StandaloneApplication.Views
             this.btnCNUploader.UseVisualStyleBackColor = true;
             this.btnCNUploader.Click += new System.EventHandler(this.btnCNUploader_Click);
             // 
-            // pictureBox1
+            // pbxSoftwareLogo
             // 
-            this.pictureBox1.BackgroundImage = global::StandaloneApplication.Properties.Resources.Software_logo_large;
-            this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.pictureBox1.Dock = System.Windows.Forms.DockStyle.Left;
-            this.pictureBox1.Location = new System.Drawing.Point(0, 0);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(180, 218);
-            this.pictureBox1.TabIndex = 2;
-            this.pictureBox1.TabStop = false;
+            this.pbxSoftwareLogo.BackgroundImage = global::StandaloneApplication.Properties.Resources.Software_logo_large;
+            this.pbxSoftwareLogo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.pbxSoftwareLogo.Dock = System.Windows.Forms.DockStyle.Left;
+            this.pbxSoftwareLogo.Location = new System.Drawing.Point(0, 0);
+            this.pbxSoftwareLogo.Name = "pbxSoftwareLogo";
+            this.pbxSoftwareLogo.Size = new System.Drawing.Size(180, 218);
+            this.pbxSoftwareLogo.TabIndex = 2;
+            this.pbxSoftwareLogo.TabStop = false;
             // 
             // pbxCustomerLogo
             // 
@@ -310,7 +310,7 @@ namespace StandaloneApplication.Views
             this.mainMenuStrip.ResumeLayout(false);
             this.mainMenuStrip.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbxCysavexLogo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pbxSoftwareLogo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbxCustomerLogo)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -319,7 +319,7 @@ namespace StandaloneApplication.Views
 
         #endregion
 
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pbxSoftwareLogo;
         private System.Windows.Forms.PictureBox pbxCysavexLogo;
         private System.Windows.Forms.PictureBox pbxCustomerLogo;
         private System.Windows.Forms.Panel pnlHome;
