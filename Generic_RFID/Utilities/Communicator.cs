@@ -204,11 +204,11 @@ namespace Generic_RFID.Utilities
                         // Everything else is a tag frame, and a frame that fails the checksum
                         // raises no event.
                         default:
-                            byte[] o = new byte[0];
-                            byte tagtype = 0;
-                            if (IsValidFrame(charList, out tagtype, out o))
+                            byte[] tagID;
+                            byte tagType;
+                            if (IsValidFrame(charList, out tagType, out tagID))
                             {
-                                TagRead?.Invoke(this, new TagReadEventArgs(o, tagtype));
+                                TagRead?.Invoke(this, new TagReadEventArgs(tagID, tagType));
                             }
                             break;
                     }
