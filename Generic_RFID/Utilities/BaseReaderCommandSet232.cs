@@ -27,8 +27,8 @@ namespace Generic_RFID.Utilities
             }
             else
             {
-                // 32 stands in for the type when the frame carries none.
-                tagType = 32;
+                // Trovan Unique stands in for the type when the frame carries none.
+                tagType = (byte)ETransponderType.TrovanUnique;
                 data = theFrame;
             }
             if (hasChecksum)

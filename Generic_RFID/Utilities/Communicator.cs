@@ -290,7 +290,7 @@ namespace Generic_RFID.Utilities
             }
             else
             {
-                tagType = 32;
+                tagType = (byte)ETransponderType.TrovanUnique;
                 data = theFrame;
             }
             //Compute checksum
