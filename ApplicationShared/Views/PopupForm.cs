@@ -95,7 +95,7 @@ namespace ApplicationShared.Views
             }
             else if(!opening)
             {
-                // Close close.
+                // Closing.
                 if (Height > 0)
                 {
                     // When less than one step remains, the height is snapped to 0 and the form is

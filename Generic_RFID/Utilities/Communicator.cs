@@ -67,7 +67,7 @@ namespace Generic_RFID.Utilities
             set
             {
                 this.isConnected = value;
-                OnPropertyChanged("IsConnected");
+                OnPropertyChanged(nameof(IsConnected));
             }
         }
         public bool IsConnecting
